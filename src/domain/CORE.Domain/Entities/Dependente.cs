@@ -1,0 +1,6 @@
+namespace CORE.Domain.Entities
+{
+    public class Dependente
+    {
+    }
+}
