@@ -47,7 +47,7 @@ namespace CORE.Application.Services
 
         public void Delete(int Id)
         {
-            throw new NotImplementedException();
+            _formService.Delete(Id);
         }
 
         public Form GetById(Guid id)

@@ -59,7 +59,7 @@ namespace CORE.Application.Services
 
         public void ResetPassword(string email)
         {
-            throw new NotImplementedException();
+            _userService.ResetPassword(email);
         }
 
         public User GetById(Guid id)

@@ -14,5 +14,7 @@ namespace CORE.Domain.Interfaces.Services
         List<Form> Get(Form entity);
 
         Form GetById(int id);
+
+        void Delete(int id);
     }
 }

@@ -19,6 +19,8 @@ namespace CORE.Domain.Interfaces.Services
 
         User SignIn(User user);
 
+        void ResetPassword(string email);
+
         void ChangePassword(User user, string newPassword);
     }
 }
