@@ -71,7 +71,7 @@ namespace CORE.Application.Tests
             service.Setup(s => s.GetProfileForm(profileForm)).Returns(found);
             service.Setup(s => s.Edit(profileForm));
             service.Setup(s => s.Delete(8));
-            IProfileXFormApplication application = new ComputerProductApplication(service.Object);
+            IProfileXFormApplication application = new ProfileXFormApplication(service.Object);
 
             Assert.Equal(8, application.Create(profileForm));
             Assert.Same(profileForm, application.GetProfileFormById(8));

@@ -5,11 +5,11 @@ using System.Collections.Generic;
 
 namespace CORE.Application.Services
 {
-    public class ComputerProductApplication : IProfileXFormApplication
+    public class ProfileXFormApplication : IProfileXFormApplication
     {
         private IProfileXFormService _profileXFormService;
 
-        public ComputerProductApplication(IProfileXFormService profileXFormService)
+        public ProfileXFormApplication(IProfileXFormService profileXFormService)
         {
             _profileXFormService = profileXFormService;
         }
