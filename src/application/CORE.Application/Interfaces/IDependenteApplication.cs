@@ -5,6 +5,6 @@ namespace CORE.Application.Interfaces
 {
     public interface IDependenteApplication : IBaseApplication<Dependente>
     {
-        Guid Create(Dependente funcionario);
+        Guid Create(Dependente dependente);
     }
 }

@@ -5,7 +5,7 @@ namespace CORE.Application.Interfaces
 {
     public interface ILojaApplication : IBaseApplication<Loja>
     {
-        Loja GetById(Guid idCustomer);
+        Loja GetById(Guid idLoja);
 
         Guid Create(Loja Loja);
     }

@@ -57,9 +57,9 @@ namespace CORE.Application.Services
             throw new NotImplementedException();
         }
 
-        public Loja GetById(Guid idCustomer)
+        public Loja GetById(Guid idLoja)
         {
-            return _LojaService.GetById(idCustomer);
+            return _LojaService.GetById(idLoja);
         }
 
         public void Delete(Guid Id)
